@@ -33,12 +33,7 @@ namespace QuickStarter {
       if (xe == null) {
         return;
       }
-      if (attribute == "") {
-        xe.InnerText = value;
-      }
-      else {
-        xe.SetAttribute(attribute, value);
-      }
+      Set(xe, attribute, value);
       Save(xdoc, path);
     }
 
@@ -57,12 +52,7 @@ namespace QuickStarter {
       }
       else {
         XmlElement child = xdoc.CreateElement(element);
-        if (attribute == "") {
-          child.InnerText = value;
-        }
-        else {
-          child.SetAttribute(attribute, value);
-        }
+        Set(child, attribute, value);
         xe.AppendChild(child);
       }
       Save(xdoc, path);
@@ -100,6 +90,18 @@ namespace QuickStarter {
       }
       target.ParentNode.InsertBefore(move, target);
       Save(xdoc, path);
+    }
+
+    /// <summary>
+    /// attribute 为空时设节点文本，否则设该属性
+    /// </summary>
+    private static void Set(XmlElement xe, string attribute, string value) {
+      if (attribute == "") {
+        xe.InnerText = value;
+      }
+      else {
+        xe.SetAttribute(attribute, value);
+      }
     }
 
     /// <summary>
