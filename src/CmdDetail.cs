@@ -70,8 +70,8 @@ namespace QuickStarter
             System.Xml.XmlNodeList nodeList = xmlDoc.SelectSingleNode("QT").ChildNodes;
             foreach (System.Xml.XmlNode xn in nodeList)
             {
-                System.Xml.XmlElement xe = (System.Xml.XmlElement)xn;
-                if (xe.Name == "GROUP")
+                System.Xml.XmlElement xe = xn as System.Xml.XmlElement;
+                if (xe != null && xe.Name == "GROUP")
                 {
                     CBGroup.Items.Add(xe.Attributes["Name"].InnerText);
                 }
@@ -89,6 +89,12 @@ namespace QuickStarter
                 return;
             }
 
+            // A key other than the one being edited must not be in use yet.
+            if (TxtCMD.Text.Trim() != OldKey && XMLHelper.Read(Application.StartupPath + "\\QTCFG.xml", "/QT/GROUP/CMD[@key='" + TxtCMD.Text.Trim() + "']", "value") != "")
+            {
+                MessageBox.Show("命令重复，请使用其他命令！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             //编辑命令
             if (IsEditor)
             {
@@ -105,17 +111,11 @@ namespace QuickStarter
                 else
                 {
                     // Group changed: the old entry is deleted, then the add path below re-inserts
-                    // it under the new group, so the duplicate check cannot hit the old key
-                    // itself.
+                    // it under the new group.
                     XMLHelper.Delete(Application.StartupPath + "\\QTCFG.xml", "/QT/GROUP/CMD[@key='"+OldKey+"']", "");
                 }
             }
             //新增命令
-            if (XMLHelper.Read(Application.StartupPath + "\\QTCFG.xml", "/QT/GROUP/CMD[@key='" + TxtCMD.Text.Trim() + "']", "value") != "")
-            {
-                MessageBox.Show("命令重复，请使用其他命令！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
             // The CMD element is created under the chosen group first; the next two inserts find
             // it by key to add the value and desc attributes.
             XMLHelper.Insert(Application.StartupPath + "\\QTCFG.xml", "/QT/GROUP[@Name='"+CBGroup.Text+"']", "CMD", "key", TxtCMD.Text.Trim());
@@ -158,6 +158,7 @@ namespace QuickStarter
         {
             GroupManager groupMangaer = new GroupManager();
             groupMangaer.ShowDialog();
+            groupMangaer.Dispose();
             // Groups may have been added or removed in the maintenance dialog, so the list is
             // reloaded.
             BindGroup();

@@ -74,9 +74,10 @@ namespace QuickStarter {
       xdoc.Load(Application.StartupPath + "\\QTCFG.xml");
       XmlNodeList nodelist = xdoc.SelectSingleNode("QT").ChildNodes;
       foreach (XmlNode groupnode in nodelist) {
-        XmlElement Xe = (XmlElement)groupnode;
-        if (Xe.Name == "GROUP") {
+        XmlElement Xe = groupnode as XmlElement;
+        if (Xe != null && Xe.Name == "GROUP") {
           ListViewGroup lvg = new ListViewGroup(Xe.Attributes["Name"].InnerText);//组名菜单
+          LV.Groups.Add(lvg);
           XmlNodeList CList = Xe.ChildNodes;
           foreach (XmlNode cmdnode in CList) {
             ListViewItem lvitem = new ListViewItem();
@@ -86,7 +87,6 @@ namespace QuickStarter {
             lvitem.Group = lvg;
             LV.Items.Add(lvitem);
           }
-          LV.Groups.Add(lvg);
         }
       }
     }
@@ -175,8 +175,9 @@ namespace QuickStarter {
     #region 开机启动
     public void RunWhenStart(bool Started, string name, string path) {
       RegistryKey HKLM = Registry.LocalMachine;
-      RegistryKey Run = HKLM.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
+      RegistryKey Run = null;
       try {
+        Run = HKLM.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
         if (Started == true) {
           Run.SetValue(name, path);
           TSMStart.Text = "取消开机启动";
@@ -190,15 +191,19 @@ namespace QuickStarter {
         MessageBox.Show(ex.Message.ToString(), "异常", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       finally {
-        Run.Close();
+        Run?.Close();
       }
 
     }
 
     private void regset() {
       RegistryKey HKLM = Registry.LocalMachine;
-      RegistryKey Run = HKLM.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
+      RegistryKey Run = HKLM.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
+      if (Run == null) {
+        return;
+      }
       string[] strNames = Run.GetValueNames();
+      Run.Close();
       foreach (string keyName in strNames) {
         if (keyName == "QuickLauncher") {
           TSMStart.Text = "取消开机启动";
@@ -219,6 +224,7 @@ namespace QuickStarter {
     private void TSMGroupEditor_Click(object sender, EventArgs e) {
       GroupManager gm = new GroupManager();
       gm.ShowDialog();
+      gm.Dispose();
     }
     #endregion
 
@@ -246,7 +252,7 @@ namespace QuickStarter {
       Point TargetPoint = new Point(e.X, e.Y);
       Point Locate = LV.PointToClient(TargetPoint);
       ListViewItem TargetItem = LV.GetItemAt(Locate.X, Locate.Y);
-      if (TargetItem == null) {
+      if (TargetItem == null || MoveItem == null) {
         return;
       }
       XMLHelper.InsertBefore(Application.StartupPath + "\\QTCFG.xml", "/QT/GROUP/CMD[@key='" + TargetItem.Text + "']", "/QT/GROUP/CMD[@key='" + MoveItem.Text + "']");

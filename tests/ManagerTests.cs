@@ -57,6 +57,9 @@ namespace QuickLauncher.Tests {
       ListView lv = Get<ListView>(mgr, "LV");
       Rectangle target = Item(mgr, "A").Bounds;
       Point at = lv.PointToScreen(new Point(target.X + 2, target.Y + 2));
+      var file = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { "/F" }), 0, at.X, at.Y, DragDropEffects.Copy, DragDropEffects.Copy);
+      Call(mgr, "LV_DragDrop", lv, file);
+      Assert.Equal("A", Read("/QT/GROUP[@Name='G1']/CMD[1]", "key"));
       var drop = new DragEventArgs(new DataObject(Item(mgr, "C")), 0, at.X, at.Y, DragDropEffects.Move, DragDropEffects.Move);
       Call(mgr, "LV_DragDrop", lv, drop);
       Assert.Equal("C", Read("/QT/GROUP[@Name='G1']/CMD[1]", "key"));
@@ -68,12 +71,18 @@ namespace QuickLauncher.Tests {
     public void EditRenamesInPlaceOrMovesToAnotherGroup() {
       Manager mgr = Open();
       Item(mgr, "A").Selected = true;
-      Run(() => Call(mgr, "TSMEditor_Click", null, null), cd => {
+      var boxes = Run(() => Call(mgr, "TSMEditor_Click", null, null), cd => {
         Assert.Equal("/A", Get<TextBox>(cd, "TxtExe").Text);
+        Get<TextBox>(cd, "TxtCMD").Text = "B";
+        Call(cd, "BtnAddSure_Click", null, null);
+        Get<ComboBox>(cd, "CBGroup").Text = "G2";
+        Call(cd, "BtnAddSure_Click", null, null);
+        Get<ComboBox>(cd, "CBGroup").Text = "G1";
         Get<TextBox>(cd, "TxtCMD").Text = "AA";
         Get<TextBox>(cd, "TxtDesc").Text = "NEW";
         Call(cd, "BtnAddSure_Click", null, null);
       });
+      Assert.Equal(new[] { "警告", "警告" }, boxes);
       Assert.Equal("NEW", Read("/QT/GROUP[@Name='G1']/CMD[1][@key='AA']", "desc"));
       Assert.Equal("/A", Read("/QT/GROUP/CMD[@key='AA']", "value"));
 

@@ -23,6 +23,8 @@ namespace QuickLauncher.Tests {
       "<GROUP Name=\"G2\"><CMD key=\"C\" value=\"/C\" desc=\"DC\" /></GROUP></QT>";
 
     static UiTest() {
+      // As Program.Main does: Mono lays the Manager's list out in groups only with visual styles.
+      Application.EnableVisualStyles();
       // Mono keeps HKLM in files: the run-at-startup tests get a registry of their own.
       Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "ql-registry-" + Guid.NewGuid()));
     }
