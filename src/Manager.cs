@@ -188,7 +188,7 @@ namespace QuickStarter {
         }
       }
       catch (System.Exception ex) {
-        MessageBox.Show(ex.Message.ToString(), "异常", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(ex.Message, "异常", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       finally {
         Run?.Close();
@@ -213,10 +213,10 @@ namespace QuickStarter {
     }
     private void TSMStart_Click(object sender, EventArgs e) {
       if (TSMStart.Text == "开机启动") {
-        RunWhenStart(true, "QuickLauncher", Application.ExecutablePath.ToString());
+        RunWhenStart(true, "QuickLauncher", Application.ExecutablePath);
       }
       else {
-        RunWhenStart(false, "QuickLauncher", Application.ExecutablePath.ToString());
+        RunWhenStart(false, "QuickLauncher", Application.ExecutablePath);
       }
     }
     #endregion
