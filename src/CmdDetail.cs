@@ -156,9 +156,9 @@ namespace QuickStarter
         //组管理
         private void BtnAddGroup_Click( object sender, EventArgs e )
         {
-            GroupManager groupMangaer = new GroupManager();
-            groupMangaer.ShowDialog();
-            groupMangaer.Dispose();
+            GroupManager groupManager = new GroupManager();
+            groupManager.ShowDialog();
+            groupManager.Dispose();
             // Groups may have been added or removed in the maintenance dialog, so the list is
             // reloaded.
             BindGroup();
