@@ -22,7 +22,7 @@ namespace QuickStarter {
     #region 绑定通告信息
     private static void BindMsg() {
       try {
-        string[] msgarr = (string[])WebServiceHelper.GetMsg();
+        string[] msgarr = WebServiceHelper.GetMsg();
         if (msgarr[0] != XMLHelper.Read(Application.StartupPath + "\\QTCFG.XML", "/QT/UPDATE", "")) {
           XMLHelper.Update(Application.StartupPath + "\\QTCFG.XML", "/QT/UPDATE", "", msgarr[0]);
           Msg msg = new Msg(msgarr[1]);

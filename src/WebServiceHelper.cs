@@ -27,7 +27,7 @@ namespace QuickStarter {
     /// <summary>
     /// 返回 string[] { 通告ID, 通告HTML }，未取到时为 null
     /// </summary>
-    public static object GetMsg() {
+    public static string[] GetMsg() {
       return msg;
     }
   }

@@ -52,7 +52,7 @@ namespace QuickLauncher.Tests {
       try {
         XMLHelper.Update(Cfg, "/QT/SERVICE", "", url + "notice.xml");
         Assert.True(StartShowsNotice());
-        Assert.Equal(new[] { "7", "<p>通告</p>" }, (string[])WebServiceHelper.GetMsg());
+        Assert.Equal(new[] { "7", "<p>通告</p>" }, WebServiceHelper.GetMsg());
         Assert.Equal("7", Read("/QT/UPDATE"));
         Assert.False(StartShowsNotice());
       }
